@@ -701,6 +701,14 @@ using Crestron.SimplSharp.CrestronIO;
             NVRAM = _SplusNVRAM;
         }
         
+        public UserModuleClass_HDMI_MATRIX_8X8_CN_A ( string InstanceName, string ReferenceID, CrestronStringEncoding nEncodingType ) : base( InstanceName, ReferenceID, nEncodingType ) {}
+        
+        public class SplusNVRAM : SplusStructureBase
+        {
+        
+            public SplusNVRAM( SplusObject __caller__ ) : base( __caller__ ) {}
+            
+        }
         
     }
 }
