@@ -407,7 +407,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
             CrestronString TEMPSTR;
             TEMPSTR  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
             __context__.SourceCodeLine = 879;
-            MakeString ( TEMPSTR, "set am input 0 gain+ {0}", OUTPUT_GAIN_STEP ) ; 
+            MakeString ( TEMPSTR, "set am input 0 gain+ {0}", AM_INPUT_GAIN_STEP ) ; 
             __context__.SourceCodeLine = 880;
             SENDCMD( __context__, TEMPSTR ) ; 
         }
@@ -426,7 +426,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
             CrestronString TEMPSTR;
             TEMPSTR  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
             __context__.SourceCodeLine = 886;
-            MakeString ( TEMPSTR, "set am input 0 gain- {0}", OUTPUT_GAIN_STEP ) ; 
+            MakeString ( TEMPSTR, "set am input 0 gain- {0}", AM_INPUT_GAIN_STEP ) ; 
             __context__.SourceCodeLine = 887;
             SENDCMD( __context__, TEMPSTR ) ; 
         }
