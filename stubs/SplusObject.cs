@@ -66,16 +66,13 @@ namespace Crestron.Logos.SplusObjects
         public static bool ResolveHostName;
     }
 
-    // Base of a SIMPL+ structure, such as the module's non-volatile RAM.
+    // Base of a SIMPL+ structure, such as the module's non-volatile RAM: it lists the fields it keeps.
     public class SplusStructureBase
     {
-        protected readonly SplusObject Owner;
-        public System.Reflection.FieldInfo[] CustomAttributeFields { get; private set; }
+        public System.Reflection.FieldInfo[] Fields { get; private set; }
 
-        public SplusStructureBase( SplusObject owner ) => Owner = owner;
+        public SplusStructureBase( SplusObject owner ) { }
 
-        public void PopulateCustomAttributeList( bool publicOnly ) =>
-            CustomAttributeFields = GetType().GetFields( System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public
-                | ( publicOnly ? 0 : System.Reflection.BindingFlags.NonPublic ) );
+        public void PopulateCustomAttributeList( bool isNvram ) => Fields = GetType().GetFields();
     }
 }
