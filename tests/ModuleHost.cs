@@ -32,28 +32,25 @@ namespace HDMI_MATRIX_8X8_CN_A.Tests
         }
 
         // Each join pushed, then released; returns the texts sent meanwhile.
-        public List<string> Push( params int[] joins )
+        public List<string> Push( params int[] joins ) => Capture( () =>
         {
-            Sent.Clear();
             foreach ( int join in joins )
             {
                 Module.m_DigitalInputList[(uint)join].Push();
                 Module.m_DigitalInputList[(uint)join].Release();
             }
-            return new List<string>( Sent );
-        }
+        } );
 
-        public List<string> Analog( int join, int value )
+        public List<string> Analog( int join, int value ) =>
+            Capture( () => Module.m_AnalogInputList[(uint)join].UshortValue = (ushort)value );
+
+        public List<string> Serial( int join, string text ) =>
+            Capture( () => Module.m_StringInputList[(uint)join].Set( text ) );
+
+        private List<string> Capture( System.Action drive )
         {
             Sent.Clear();
-            Module.m_AnalogInputList[(uint)join].UshortValue = (ushort)value;
-            return new List<string>( Sent );
-        }
-
-        public List<string> Serial( int join, string text )
-        {
-            Sent.Clear();
-            Module.m_StringInputList[(uint)join].Set( text );
+            drive();
             return new List<string>( Sent );
         }
 
