@@ -888,7 +888,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( " afc" , DATA ) > 0) ))  ) ) 
                                                                         {
                                                                         __context__.SourceCodeLine = 700;
-                                                                        SIGNALLEVEL = (ushort) ( 11 ) ; 
+                                                                        SIGNALLEVEL = (ushort) ( 10 ) ; 
                                                                         }
                                                                     
                                                                     else 
