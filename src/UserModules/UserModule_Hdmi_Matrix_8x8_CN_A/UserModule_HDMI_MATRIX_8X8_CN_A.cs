@@ -573,7 +573,7 @@ object ALL_AM_INPUT_PRIORITY_OnChange_61 ( Object __EventInfo__ )
     TEMP_COMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this ) ; 
     
     __context__.SourceCodeLine = 1163;
-    TEMP_COMMAND  .UpdateValue ( "set am input 0 priority " + GETGAINSTRING (  __context__ , ALL_AM_INPUT_PRIORITY .UshortValue )  ) ; 
+    TEMP_COMMAND  .UpdateValue ( "set am input 0 priority " + Functions.ItoA (  (int) ( ALL_AM_INPUT_PRIORITY  .UshortValue ) )  ) ; 
     __context__.SourceCodeLine = 1164;
     SENDCMD ( __context__  , TEMP_COMMAND ) ; 
     
