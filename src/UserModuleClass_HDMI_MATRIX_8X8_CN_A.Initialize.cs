@@ -11,36 +11,36 @@ using Crestron.SimplSharp.CrestronIO;
             SocketInfo __socketinfo__ = new SocketInfo( 1, this );
             InitialParametersClass.ResolveHostName = __socketinfo__.ResolveHostName;
             _SplusNVRAM = new SplusNVRAM( this );
-            POWER_ON = new Crestron.Logos.SplusObjects.DigitalInput( 0, this );
-            m_DigitalInputList.Add( 0, POWER_ON );
-            POWER_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 1, this );
-            m_DigitalInputList.Add( 1, POWER_OFF );
-            SYSTEM_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( 2, this );
-            m_DigitalInputList.Add( 2, SYSTEM_MUTE_ON );
-            SYSTEM_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 3, this );
-            m_DigitalInputList.Add( 3, SYSTEM_MUTE_OFF );
-            REBOOT = new Crestron.Logos.SplusObjects.DigitalInput( 4, this );
-            m_DigitalInputList.Add( 4, REBOOT );
-            ALL_IN_LOCK_ON = new Crestron.Logos.SplusObjects.DigitalInput( 5, this );
-            m_DigitalInputList.Add( 5, ALL_IN_LOCK_ON );
-            ALL_IN_LOCK_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 6, this );
-            m_DigitalInputList.Add( 6, ALL_IN_LOCK_OFF );
-            ALL_INPUT_PHPOW_ON = new Crestron.Logos.SplusObjects.DigitalInput( 7, this );
-            m_DigitalInputList.Add( 7, ALL_INPUT_PHPOW_ON );
-            ALL_INPUT_PHPOW_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 8, this );
-            m_DigitalInputList.Add( 8, ALL_INPUT_PHPOW_OFF );
-            ALL_INPUT_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( 9, this );
-            m_DigitalInputList.Add( 9, ALL_INPUT_MUTE_ON );
-            ALL_INPUT_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 10, this );
-            m_DigitalInputList.Add( 10, ALL_INPUT_MUTE_OFF );
-            ALL_INPUT_GAIN_UP = new Crestron.Logos.SplusObjects.DigitalInput( 11, this );
-            m_DigitalInputList.Add( 11, ALL_INPUT_GAIN_UP );
-            ALL_INPUT_GAIN_DOWN = new Crestron.Logos.SplusObjects.DigitalInput( 12, this );
-            m_DigitalInputList.Add( 12, ALL_INPUT_GAIN_DOWN );
-            ALL_INPUT_INVERT_ON = new Crestron.Logos.SplusObjects.DigitalInput( 13, this );
-            m_DigitalInputList.Add( 13, ALL_INPUT_INVERT_ON );
-            ALL_INPUT_INVERT_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 14, this );
-            m_DigitalInputList.Add( 14, ALL_INPUT_INVERT_OFF );
+            POWER_ON = new Crestron.Logos.SplusObjects.DigitalInput( POWER_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( POWER_ON__DigitalInput__, POWER_ON );
+            POWER_OFF = new Crestron.Logos.SplusObjects.DigitalInput( POWER_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( POWER_OFF__DigitalInput__, POWER_OFF );
+            SYSTEM_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( SYSTEM_MUTE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( SYSTEM_MUTE_ON__DigitalInput__, SYSTEM_MUTE_ON );
+            SYSTEM_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( SYSTEM_MUTE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( SYSTEM_MUTE_OFF__DigitalInput__, SYSTEM_MUTE_OFF );
+            REBOOT = new Crestron.Logos.SplusObjects.DigitalInput( REBOOT__DigitalInput__, this );
+            m_DigitalInputList.Add( REBOOT__DigitalInput__, REBOOT );
+            ALL_IN_LOCK_ON = new Crestron.Logos.SplusObjects.DigitalInput( ALL_IN_LOCK_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_IN_LOCK_ON__DigitalInput__, ALL_IN_LOCK_ON );
+            ALL_IN_LOCK_OFF = new Crestron.Logos.SplusObjects.DigitalInput( ALL_IN_LOCK_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_IN_LOCK_OFF__DigitalInput__, ALL_IN_LOCK_OFF );
+            ALL_INPUT_PHPOW_ON = new Crestron.Logos.SplusObjects.DigitalInput( ALL_INPUT_PHPOW_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_INPUT_PHPOW_ON__DigitalInput__, ALL_INPUT_PHPOW_ON );
+            ALL_INPUT_PHPOW_OFF = new Crestron.Logos.SplusObjects.DigitalInput( ALL_INPUT_PHPOW_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_INPUT_PHPOW_OFF__DigitalInput__, ALL_INPUT_PHPOW_OFF );
+            ALL_INPUT_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( ALL_INPUT_MUTE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_INPUT_MUTE_ON__DigitalInput__, ALL_INPUT_MUTE_ON );
+            ALL_INPUT_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( ALL_INPUT_MUTE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_INPUT_MUTE_OFF__DigitalInput__, ALL_INPUT_MUTE_OFF );
+            ALL_INPUT_GAIN_UP = new Crestron.Logos.SplusObjects.DigitalInput( ALL_INPUT_GAIN_UP__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_INPUT_GAIN_UP__DigitalInput__, ALL_INPUT_GAIN_UP );
+            ALL_INPUT_GAIN_DOWN = new Crestron.Logos.SplusObjects.DigitalInput( ALL_INPUT_GAIN_DOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_INPUT_GAIN_DOWN__DigitalInput__, ALL_INPUT_GAIN_DOWN );
+            ALL_INPUT_INVERT_ON = new Crestron.Logos.SplusObjects.DigitalInput( ALL_INPUT_INVERT_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_INPUT_INVERT_ON__DigitalInput__, ALL_INPUT_INVERT_ON );
+            ALL_INPUT_INVERT_OFF = new Crestron.Logos.SplusObjects.DigitalInput( ALL_INPUT_INVERT_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_INPUT_INVERT_OFF__DigitalInput__, ALL_INPUT_INVERT_OFF );
             ALL_OUTPUT_LOCK_ON = new Crestron.Logos.SplusObjects.DigitalInput( ALL_OUTPUT_LOCK_ON__DigitalInput__, this );
             m_DigitalInputList.Add( ALL_OUTPUT_LOCK_ON__DigitalInput__, ALL_OUTPUT_LOCK_ON );
             ALL_OUTPUT_LOCK_OFF = new Crestron.Logos.SplusObjects.DigitalInput( ALL_OUTPUT_LOCK_OFF__DigitalInput__, this );
@@ -49,26 +49,26 @@ using Crestron.SimplSharp.CrestronIO;
             m_DigitalInputList.Add( ALL_OUTPUT_GAIN_UP__DigitalInput__, ALL_OUTPUT_GAIN_UP );
             ALL_OUTPUT_GAIN_DOWN = new Crestron.Logos.SplusObjects.DigitalInput( ALL_OUTPUT_GAIN_DOWN__DigitalInput__, this );
             m_DigitalInputList.Add( ALL_OUTPUT_GAIN_DOWN__DigitalInput__, ALL_OUTPUT_GAIN_DOWN );
-            ALL_OUTPUT_INVERT_ON = new Crestron.Logos.SplusObjects.DigitalInput( 19, this );
-            m_DigitalInputList.Add( 19, ALL_OUTPUT_INVERT_ON );
-            ALL_OUTPUT_INVERT_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 20, this );
-            m_DigitalInputList.Add( 20, ALL_OUTPUT_INVERT_OFF );
+            ALL_OUTPUT_INVERT_ON = new Crestron.Logos.SplusObjects.DigitalInput( ALL_OUTPUT_INVERT_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_OUTPUT_INVERT_ON__DigitalInput__, ALL_OUTPUT_INVERT_ON );
+            ALL_OUTPUT_INVERT_OFF = new Crestron.Logos.SplusObjects.DigitalInput( ALL_OUTPUT_INVERT_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_OUTPUT_INVERT_OFF__DigitalInput__, ALL_OUTPUT_INVERT_OFF );
             ALL_OUTPUT_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( ALL_OUTPUT_MUTE_ON__DigitalInput__, this );
             m_DigitalInputList.Add( ALL_OUTPUT_MUTE_ON__DigitalInput__, ALL_OUTPUT_MUTE_ON );
-            ALL_OUTPUT_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 22, this );
-            m_DigitalInputList.Add( 22, ALL_OUTPUT_MUTE_OFF );
-            ALL_AM_INPUT_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( 23, this );
-            m_DigitalInputList.Add( 23, ALL_AM_INPUT_MUTE_ON );
-            ALL_AM_INPUT_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 24, this );
-            m_DigitalInputList.Add( 24, ALL_AM_INPUT_MUTE_OFF );
+            ALL_OUTPUT_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( ALL_OUTPUT_MUTE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_OUTPUT_MUTE_OFF__DigitalInput__, ALL_OUTPUT_MUTE_OFF );
+            ALL_AM_INPUT_MUTE_ON = new Crestron.Logos.SplusObjects.DigitalInput( ALL_AM_INPUT_MUTE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_AM_INPUT_MUTE_ON__DigitalInput__, ALL_AM_INPUT_MUTE_ON );
+            ALL_AM_INPUT_MUTE_OFF = new Crestron.Logos.SplusObjects.DigitalInput( ALL_AM_INPUT_MUTE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_AM_INPUT_MUTE_OFF__DigitalInput__, ALL_AM_INPUT_MUTE_OFF );
             ALL_AM_INPUT_GAIN_UP = new Crestron.Logos.SplusObjects.DigitalInput( ALL_AM_INPUT_GAIN_UP__DigitalInput__, this );
             m_DigitalInputList.Add( ALL_AM_INPUT_GAIN_UP__DigitalInput__, ALL_AM_INPUT_GAIN_UP );
             ALL_AM_INPUT_GAIN_DOWN = new Crestron.Logos.SplusObjects.DigitalInput( ALL_AM_INPUT_GAIN_DOWN__DigitalInput__, this );
             m_DigitalInputList.Add( ALL_AM_INPUT_GAIN_DOWN__DigitalInput__, ALL_AM_INPUT_GAIN_DOWN );
-            ALL_AM_INPUT_AUTO_ON = new Crestron.Logos.SplusObjects.DigitalInput( 27, this );
-            m_DigitalInputList.Add( 27, ALL_AM_INPUT_AUTO_ON );
-            ALL_AM_INPUT_AUTO_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 28, this );
-            m_DigitalInputList.Add( 28, ALL_AM_INPUT_AUTO_OFF );
+            ALL_AM_INPUT_AUTO_ON = new Crestron.Logos.SplusObjects.DigitalInput( ALL_AM_INPUT_AUTO_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_AM_INPUT_AUTO_ON__DigitalInput__, ALL_AM_INPUT_AUTO_ON );
+            ALL_AM_INPUT_AUTO_OFF = new Crestron.Logos.SplusObjects.DigitalInput( ALL_AM_INPUT_AUTO_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ALL_AM_INPUT_AUTO_OFF__DigitalInput__, ALL_AM_INPUT_AUTO_OFF );
             
             INPUT_LOCK_ON = new InOutArray<DigitalInput>( 4, this );
             for( uint i = 0; i < 4; i++ )
@@ -87,8 +87,8 @@ using Crestron.SimplSharp.CrestronIO;
             INPUT_PHPOW_ON = new InOutArray<DigitalInput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                INPUT_PHPOW_ON[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( 37 + i, 37, this );
-                m_DigitalInputList.Add( 37 + i, INPUT_PHPOW_ON[i+1] );
+                INPUT_PHPOW_ON[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( INPUT_PHPOW_ON__DigitalInput__ + i, INPUT_PHPOW_ON__DigitalInput__, this );
+                m_DigitalInputList.Add( INPUT_PHPOW_ON__DigitalInput__ + i, INPUT_PHPOW_ON[i+1] );
             }
             
             INPUT_PHPOW_OFF = new InOutArray<DigitalInput>( 8, this );
@@ -238,48 +238,48 @@ using Crestron.SimplSharp.CrestronIO;
                 m_DigitalInputList.Add( AM_INPUT_GAIN_DOWN__DigitalInput__ + i, AM_INPUT_GAIN_DOWN[i+1] );
             }
             
-            POWER_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 0, this );
-            m_DigitalOutputList.Add( 0, POWER_ON_FB );
-            POWER_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 1, this );
-            m_DigitalOutputList.Add( 1, POWER_OFF_FB );
-            SYSTEM_MUTE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 2, this );
-            m_DigitalOutputList.Add( 2, SYSTEM_MUTE_ON_FB );
-            SYSTEM_MUTE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 3, this );
-            m_DigitalOutputList.Add( 3, SYSTEM_MUTE_OFF_FB );
+            POWER_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( POWER_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( POWER_ON_FB__DigitalOutput__, POWER_ON_FB );
+            POWER_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( POWER_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( POWER_OFF_FB__DigitalOutput__, POWER_OFF_FB );
+            SYSTEM_MUTE_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( SYSTEM_MUTE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SYSTEM_MUTE_ON_FB__DigitalOutput__, SYSTEM_MUTE_ON_FB );
+            SYSTEM_MUTE_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( SYSTEM_MUTE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SYSTEM_MUTE_OFF_FB__DigitalOutput__, SYSTEM_MUTE_OFF_FB );
             
             INPUT_LOCK_ON_FB = new InOutArray<DigitalOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                INPUT_LOCK_ON_FB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 4 + i, this );
-                m_DigitalOutputList.Add( 4 + i, INPUT_LOCK_ON_FB[i+1] );
+                INPUT_LOCK_ON_FB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( INPUT_LOCK_ON_FB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( INPUT_LOCK_ON_FB__DigitalOutput__ + i, INPUT_LOCK_ON_FB[i+1] );
             }
             
             INPUT_LOCK_OFF_FB = new InOutArray<DigitalOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                INPUT_LOCK_OFF_FB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 8 + i, this );
-                m_DigitalOutputList.Add( 8 + i, INPUT_LOCK_OFF_FB[i+1] );
+                INPUT_LOCK_OFF_FB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( INPUT_LOCK_OFF_FB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( INPUT_LOCK_OFF_FB__DigitalOutput__ + i, INPUT_LOCK_OFF_FB[i+1] );
             }
             
             INPUT_PHPOW_ON_FB = new InOutArray<DigitalOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                INPUT_PHPOW_ON_FB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 12 + i, this );
-                m_DigitalOutputList.Add( 12 + i, INPUT_PHPOW_ON_FB[i+1] );
+                INPUT_PHPOW_ON_FB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( INPUT_PHPOW_ON_FB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( INPUT_PHPOW_ON_FB__DigitalOutput__ + i, INPUT_PHPOW_ON_FB[i+1] );
             }
             
             INPUT_PHPOW_OFF_FB = new InOutArray<DigitalOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                INPUT_PHPOW_OFF_FB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 20 + i, this );
-                m_DigitalOutputList.Add( 20 + i, INPUT_PHPOW_OFF_FB[i+1] );
+                INPUT_PHPOW_OFF_FB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( INPUT_PHPOW_OFF_FB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( INPUT_PHPOW_OFF_FB__DigitalOutput__ + i, INPUT_PHPOW_OFF_FB[i+1] );
             }
             
             INPUT_INVERT_ON_FB = new InOutArray<DigitalOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                INPUT_INVERT_ON_FB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 28 + i, this );
-                m_DigitalOutputList.Add( 28 + i, INPUT_INVERT_ON_FB[i+1] );
+                INPUT_INVERT_ON_FB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( INPUT_INVERT_ON_FB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( INPUT_INVERT_ON_FB__DigitalOutput__ + i, INPUT_INVERT_ON_FB[i+1] );
             }
             
             INPUT_INVERT_OFF_FB = new InOutArray<DigitalOutput>( 8, this );
@@ -429,41 +429,41 @@ using Crestron.SimplSharp.CrestronIO;
                 m_DigitalOutputList.Add( OUTPUT8_FROM_INPUT_FB__DigitalOutput__ + i, OUTPUT8_FROM_INPUT_FB[i+1] );
             }
             
-            PRESET_SAVE = new Crestron.Logos.SplusObjects.AnalogInput( 0, this );
-            m_AnalogInputList.Add( 0, PRESET_SAVE );
-            PRESET_RECALL = new Crestron.Logos.SplusObjects.AnalogInput( 1, this );
-            m_AnalogInputList.Add( 1, PRESET_RECALL );
-            PRESET_CLEAR = new Crestron.Logos.SplusObjects.AnalogInput( 2, this );
-            m_AnalogInputList.Add( 2, PRESET_CLEAR );
-            ALL_INPUT_LEVEL = new Crestron.Logos.SplusObjects.AnalogInput( 3, this );
-            m_AnalogInputList.Add( 3, ALL_INPUT_LEVEL );
-            ALL_INPUT_GAIN = new Crestron.Logos.SplusObjects.AnalogInput( 4, this );
-            m_AnalogInputList.Add( 4, ALL_INPUT_GAIN );
-            ALL_OUTPUT_LEVEL = new Crestron.Logos.SplusObjects.AnalogInput( 5, this );
-            m_AnalogInputList.Add( 5, ALL_OUTPUT_LEVEL );
-            ALL_OUTPUT_GAIN = new Crestron.Logos.SplusObjects.AnalogInput( 6, this );
-            m_AnalogInputList.Add( 6, ALL_OUTPUT_GAIN );
-            ALL_AM_INPUT_GAIN = new Crestron.Logos.SplusObjects.AnalogInput( 7, this );
-            m_AnalogInputList.Add( 7, ALL_AM_INPUT_GAIN );
-            ALL_AM_INPUT_PRIORITY = new Crestron.Logos.SplusObjects.AnalogInput( 8, this );
-            m_AnalogInputList.Add( 8, ALL_AM_INPUT_PRIORITY );
-            ALL_OUTPUT_FROM_INPUT = new Crestron.Logos.SplusObjects.AnalogInput( 9, this );
-            m_AnalogInputList.Add( 9, ALL_OUTPUT_FROM_INPUT );
-            ALL_OUTPUT_REMOVE_INPUT = new Crestron.Logos.SplusObjects.AnalogInput( 10, this );
-            m_AnalogInputList.Add( 10, ALL_OUTPUT_REMOVE_INPUT );
+            PRESET_SAVE = new Crestron.Logos.SplusObjects.AnalogInput( PRESET_SAVE__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( PRESET_SAVE__AnalogSerialInput__, PRESET_SAVE );
+            PRESET_RECALL = new Crestron.Logos.SplusObjects.AnalogInput( PRESET_RECALL__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( PRESET_RECALL__AnalogSerialInput__, PRESET_RECALL );
+            PRESET_CLEAR = new Crestron.Logos.SplusObjects.AnalogInput( PRESET_CLEAR__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( PRESET_CLEAR__AnalogSerialInput__, PRESET_CLEAR );
+            ALL_INPUT_LEVEL = new Crestron.Logos.SplusObjects.AnalogInput( ALL_INPUT_LEVEL__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( ALL_INPUT_LEVEL__AnalogSerialInput__, ALL_INPUT_LEVEL );
+            ALL_INPUT_GAIN = new Crestron.Logos.SplusObjects.AnalogInput( ALL_INPUT_GAIN__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( ALL_INPUT_GAIN__AnalogSerialInput__, ALL_INPUT_GAIN );
+            ALL_OUTPUT_LEVEL = new Crestron.Logos.SplusObjects.AnalogInput( ALL_OUTPUT_LEVEL__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( ALL_OUTPUT_LEVEL__AnalogSerialInput__, ALL_OUTPUT_LEVEL );
+            ALL_OUTPUT_GAIN = new Crestron.Logos.SplusObjects.AnalogInput( ALL_OUTPUT_GAIN__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( ALL_OUTPUT_GAIN__AnalogSerialInput__, ALL_OUTPUT_GAIN );
+            ALL_AM_INPUT_GAIN = new Crestron.Logos.SplusObjects.AnalogInput( ALL_AM_INPUT_GAIN__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( ALL_AM_INPUT_GAIN__AnalogSerialInput__, ALL_AM_INPUT_GAIN );
+            ALL_AM_INPUT_PRIORITY = new Crestron.Logos.SplusObjects.AnalogInput( ALL_AM_INPUT_PRIORITY__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( ALL_AM_INPUT_PRIORITY__AnalogSerialInput__, ALL_AM_INPUT_PRIORITY );
+            ALL_OUTPUT_FROM_INPUT = new Crestron.Logos.SplusObjects.AnalogInput( ALL_OUTPUT_FROM_INPUT__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( ALL_OUTPUT_FROM_INPUT__AnalogSerialInput__, ALL_OUTPUT_FROM_INPUT );
+            ALL_OUTPUT_REMOVE_INPUT = new Crestron.Logos.SplusObjects.AnalogInput( ALL_OUTPUT_REMOVE_INPUT__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( ALL_OUTPUT_REMOVE_INPUT__AnalogSerialInput__, ALL_OUTPUT_REMOVE_INPUT );
             
             INPUT_LEVEL = new InOutArray<AnalogInput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                INPUT_LEVEL[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( 12 + i, 12, this );
-                m_AnalogInputList.Add( 12 + i, INPUT_LEVEL[i+1] );
+                INPUT_LEVEL[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( INPUT_LEVEL__AnalogSerialInput__ + i, INPUT_LEVEL__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( INPUT_LEVEL__AnalogSerialInput__ + i, INPUT_LEVEL[i+1] );
             }
             
             INPUT_GAIN = new InOutArray<AnalogInput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                INPUT_GAIN[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( 20 + i, 20, this );
-                m_AnalogInputList.Add( 20 + i, INPUT_GAIN[i+1] );
+                INPUT_GAIN[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( INPUT_GAIN__AnalogSerialInput__ + i, INPUT_GAIN__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( INPUT_GAIN__AnalogSerialInput__ + i, INPUT_GAIN[i+1] );
             }
             
             OUTPUT_LEVEL = new InOutArray<AnalogInput>( 8, this );
@@ -511,36 +511,36 @@ using Crestron.SimplSharp.CrestronIO;
             INPUT_LEVEL_FB = new InOutArray<AnalogOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                INPUT_LEVEL_FB[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 1 + i, this );
-                m_AnalogOutputList.Add( 1 + i, INPUT_LEVEL_FB[i+1] );
+                INPUT_LEVEL_FB[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( INPUT_LEVEL_FB__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( INPUT_LEVEL_FB__AnalogSerialOutput__ + i, INPUT_LEVEL_FB[i+1] );
             }
             
             INPUT_GAIN_FB = new InOutArray<AnalogOutput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                INPUT_GAIN_FB[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 9 + i, this );
-                m_AnalogOutputList.Add( 9 + i, INPUT_GAIN_FB[i+1] );
+                INPUT_GAIN_FB[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( INPUT_GAIN_FB__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( INPUT_GAIN_FB__AnalogSerialOutput__ + i, INPUT_GAIN_FB[i+1] );
             }
             
             OUTPUT_LEVEL_FB = new InOutArray<AnalogOutput>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                OUTPUT_LEVEL_FB[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 19 + i, this );
-                m_AnalogOutputList.Add( 19 + i, OUTPUT_LEVEL_FB[i+1] );
+                OUTPUT_LEVEL_FB[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( OUTPUT_LEVEL_FB__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( OUTPUT_LEVEL_FB__AnalogSerialOutput__ + i, OUTPUT_LEVEL_FB[i+1] );
             }
             
             OUTPUT_GAIN_FB = new InOutArray<AnalogOutput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                OUTPUT_GAIN_FB[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 27 + i, this );
-                m_AnalogOutputList.Add( 27 + i, OUTPUT_GAIN_FB[i+1] );
+                OUTPUT_GAIN_FB[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( OUTPUT_GAIN_FB__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( OUTPUT_GAIN_FB__AnalogSerialOutput__ + i, OUTPUT_GAIN_FB[i+1] );
             }
             
             AM_INPUT_GAIN_FB = new InOutArray<AnalogOutput>( 9, this );
             for( uint i = 0; i < 9; i++ )
             {
-                AM_INPUT_GAIN_FB[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( 37 + i, this );
-                m_AnalogOutputList.Add( 37 + i, AM_INPUT_GAIN_FB[i+1] );
+                AM_INPUT_GAIN_FB[i+1] = new Crestron.Logos.SplusObjects.AnalogOutput( AM_INPUT_GAIN_FB__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( AM_INPUT_GAIN_FB__AnalogSerialOutput__ + i, AM_INPUT_GAIN_FB[i+1] );
             }
             
             AM_INPUT_PRIORITY_FB = new InOutArray<AnalogOutput>( 8, this );
@@ -557,33 +557,33 @@ using Crestron.SimplSharp.CrestronIO;
                 m_StringInputList.Add( PRESET_NAME__AnalogSerialInput__ + i, PRESET_NAME[i+1] );
             }
             
-            TO_DEVICE = new Crestron.Logos.SplusObjects.StringOutput( 0, this );
-            m_StringOutputList.Add( 0, TO_DEVICE );
-            FROM_DEVICE = new Crestron.Logos.SplusObjects.BufferInput( 11, 1024, this );
-            m_StringInputList.Add( 11, FROM_DEVICE );
+            TO_DEVICE = new Crestron.Logos.SplusObjects.StringOutput( TO_DEVICE__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( TO_DEVICE__AnalogSerialOutput__, TO_DEVICE );
+            FROM_DEVICE = new Crestron.Logos.SplusObjects.BufferInput( FROM_DEVICE__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( FROM_DEVICE__AnalogSerialInput__, FROM_DEVICE );
             
-            DEBUGMODE = new Crestron.Logos.SplusObjects.UShortParameter( 10, this );
-            m_ParameterList.Add( 10, DEBUGMODE );
-            GAIN_UPPER_LIMIT = new Crestron.Logos.SplusObjects.ShortParameter( 11, this );
-            m_ParameterList.Add( 11, GAIN_UPPER_LIMIT );
-            GAIN_LOWER_LIMIT = new Crestron.Logos.SplusObjects.ShortParameter( 12, this );
-            m_ParameterList.Add( 12, GAIN_LOWER_LIMIT );
-            ALL_OUTPUT_FROM_INPUT_LEVEL = new Crestron.Logos.SplusObjects.ShortParameter( 13, this );
-            m_ParameterList.Add( 13, ALL_OUTPUT_FROM_INPUT_LEVEL );
+            DEBUGMODE = new Crestron.Logos.SplusObjects.UShortParameter( DEBUGMODE__Parameter__, this );
+            m_ParameterList.Add( DEBUGMODE__Parameter__, DEBUGMODE );
+            GAIN_UPPER_LIMIT = new Crestron.Logos.SplusObjects.ShortParameter( GAIN_UPPER_LIMIT__Parameter__, this );
+            m_ParameterList.Add( GAIN_UPPER_LIMIT__Parameter__, GAIN_UPPER_LIMIT );
+            GAIN_LOWER_LIMIT = new Crestron.Logos.SplusObjects.ShortParameter( GAIN_LOWER_LIMIT__Parameter__, this );
+            m_ParameterList.Add( GAIN_LOWER_LIMIT__Parameter__, GAIN_LOWER_LIMIT );
+            ALL_OUTPUT_FROM_INPUT_LEVEL = new Crestron.Logos.SplusObjects.ShortParameter( ALL_OUTPUT_FROM_INPUT_LEVEL__Parameter__, this );
+            m_ParameterList.Add( ALL_OUTPUT_FROM_INPUT_LEVEL__Parameter__, ALL_OUTPUT_FROM_INPUT_LEVEL );
             
             OUTPUT_FROM_INPUT_LEVEL = new InOutArray<ShortParameter>( 8, this );
             for( uint i = 0; i < 8; i++ )
             {
-                OUTPUT_FROM_INPUT_LEVEL[i+1] = new Crestron.Logos.SplusObjects.ShortParameter( 14 + i, 14, this );
-                m_ParameterList.Add( 14 + i, OUTPUT_FROM_INPUT_LEVEL[i+1] );
+                OUTPUT_FROM_INPUT_LEVEL[i+1] = new Crestron.Logos.SplusObjects.ShortParameter( OUTPUT_FROM_INPUT_LEVEL__Parameter__ + i, OUTPUT_FROM_INPUT_LEVEL__Parameter__, this );
+                m_ParameterList.Add( OUTPUT_FROM_INPUT_LEVEL__Parameter__ + i, OUTPUT_FROM_INPUT_LEVEL[i+1] );
             }
             
-            INPUT_GAIN_STEP = new Crestron.Logos.SplusObjects.StringParameter( 22, this );
-            m_ParameterList.Add( 22, INPUT_GAIN_STEP );
-            OUTPUT_GAIN_STEP = new Crestron.Logos.SplusObjects.StringParameter( 23, this );
-            m_ParameterList.Add( 23, OUTPUT_GAIN_STEP );
-            AM_INPUT_GAIN_STEP = new Crestron.Logos.SplusObjects.StringParameter( 24, this );
-            m_ParameterList.Add( 24, AM_INPUT_GAIN_STEP );
+            INPUT_GAIN_STEP = new Crestron.Logos.SplusObjects.StringParameter( INPUT_GAIN_STEP__Parameter__, this );
+            m_ParameterList.Add( INPUT_GAIN_STEP__Parameter__, INPUT_GAIN_STEP );
+            OUTPUT_GAIN_STEP = new Crestron.Logos.SplusObjects.StringParameter( OUTPUT_GAIN_STEP__Parameter__, this );
+            m_ParameterList.Add( OUTPUT_GAIN_STEP__Parameter__, OUTPUT_GAIN_STEP );
+            AM_INPUT_GAIN_STEP = new Crestron.Logos.SplusObjects.StringParameter( AM_INPUT_GAIN_STEP__Parameter__, this );
+            m_ParameterList.Add( AM_INPUT_GAIN_STEP__Parameter__, AM_INPUT_GAIN_STEP );
             
             
             POWER_ON.OnDigitalPush.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( POWER_ON_OnPush_0, false ) );
