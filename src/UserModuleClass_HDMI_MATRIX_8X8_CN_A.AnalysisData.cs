@@ -29,7 +29,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt ( (Functions.Find( "power on" , DATA ) > 0) ) ) || Functions.TestForTrue ( Functions.BoolToInt ( (Functions.Find( "power : on" , DATA ) > 0) ) ) )) ) ) 
                 { 
                 __context__.SourceCodeLine = 307;
-                POWER_ON_FB  .Value = (ushort) ( (ushort) ( 1 )) ; 
+                POWER_ON_FB  .Value = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 308;
                 POWER_OFF_FB  .Value = (ushort) ( 0 ) ; 
                 } 
@@ -42,7 +42,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                     __context__.SourceCodeLine = 311;
                     POWER_ON_FB  .Value = (ushort) ( 0 ) ; 
                     __context__.SourceCodeLine = 312;
-                    POWER_OFF_FB  .Value = (ushort) ( (ushort) ( 1 )) ; 
+                    POWER_OFF_FB  .Value = (ushort) ( 1 ) ; 
                     } 
                 
                 else 

@@ -23,7 +23,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
             { 
             
             __context__.SourceCodeLine = 230;
-            switch ((int)((int)(OUTPUT_ID)))
+            switch ((int)OUTPUT_ID)
             
                 { 
                 case (int)1:
