@@ -10,9 +10,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
         private void ANALYSISDATA (  SplusExecutionContext __context__, CrestronString DATA ) 
             { 
             ushort I = 0; 
-            ushort POWEROPTION = 0; 
+            ushort VALUE = 0; 
             ushort OUT = 0; 
-            ushort SIGNALLEVEL = 0; 
+            ushort INPUT_ID = 0; 
             ushort TEMP = 0; 
             
             short GAINLEVEL = 0; 
@@ -62,7 +62,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "lock mode: " , DATA ) > 0) ) ) && Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "set " , DATA ) <= 0) ) ) ) )  ) ) 
                             { 
                             __context__.SourceCodeLine = 320;
-                            POWEROPTION = (ushort) ( Functions.BoolToInt( (Functions.Find( "on" , DATA ) > 0) ) ) ; 
+                            VALUE = (ushort) ( Functions.BoolToInt( (Functions.Find( "on" , DATA ) > 0) ) ) ; 
                             __context__.SourceCodeLine = 321;
                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "1/2" , DATA ) > 0) ))  ) ) 
                                 {
@@ -116,9 +116,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                     for ( I  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) ) : ( (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1) ) ; I  += (ushort)__FN_FORSTEP_VAL__1) 
                                         { 
                                         __context__.SourceCodeLine = 341;
-                                        INPUT_LOCK_ON_FB [ I ] .Value = (int) ( POWEROPTION ) ; 
+                                        INPUT_LOCK_ON_FB [ I ] .Value = (int) ( VALUE ) ; 
                                         __context__.SourceCodeLine = 342;
-                                        INPUT_LOCK_OFF_FB [ I ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                        INPUT_LOCK_OFF_FB [ I ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                         __context__.SourceCodeLine = 339;
                                         } 
                                     
@@ -127,9 +127,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                 else 
                                     { 
                                     __context__.SourceCodeLine = 347;
-                                    INPUT_LOCK_ON_FB [ TEMP ] .Value = (int) ( POWEROPTION ) ; 
+                                    INPUT_LOCK_ON_FB [ TEMP ] .Value = (int) ( VALUE ) ; 
                                     __context__.SourceCodeLine = 348;
-                                    INPUT_LOCK_OFF_FB [ TEMP ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                    INPUT_LOCK_OFF_FB [ TEMP ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                     } 
                                 
                                 } 
@@ -149,9 +149,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                         for ( I  = __FN_FORSTART_VAL__2; (__FN_FORSTEP_VAL__2 > 0)  ? ( (I  >= __FN_FORSTART_VAL__2) && (I  <= __FN_FOREND_VAL__2) ) : ( (I  <= __FN_FORSTART_VAL__2) && (I  >= __FN_FOREND_VAL__2) ) ; I  += (ushort)__FN_FORSTEP_VAL__2) 
                                             { 
                                             __context__.SourceCodeLine = 356;
-                                            OUTPUT_LOCK_ON_FB [ I ] .Value = (int) ( POWEROPTION ) ; 
+                                            OUTPUT_LOCK_ON_FB [ I ] .Value = (int) ( VALUE ) ; 
                                             __context__.SourceCodeLine = 357;
-                                            OUTPUT_LOCK_OFF_FB [ I ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                            OUTPUT_LOCK_OFF_FB [ I ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                             __context__.SourceCodeLine = 354;
                                             } 
                                         
@@ -160,9 +160,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                     else 
                                         { 
                                         __context__.SourceCodeLine = 362;
-                                        OUTPUT_LOCK_ON_FB [ TEMP ] .Value = (int) ( POWEROPTION ) ; 
+                                        OUTPUT_LOCK_ON_FB [ TEMP ] .Value = (int) ( VALUE ) ; 
                                         __context__.SourceCodeLine = 363;
-                                        OUTPUT_LOCK_OFF_FB [ TEMP ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                        OUTPUT_LOCK_OFF_FB [ TEMP ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                         } 
                                     
                                     } 
@@ -180,7 +180,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "-35dbv" , DATA ) > 0) ))  ) ) 
                                     {
                                     __context__.SourceCodeLine = 374;
-                                    POWEROPTION = (ushort) ( 1 ) ; 
+                                    VALUE = (ushort) ( 1 ) ; 
                                     }
                                 
                                 else 
@@ -189,7 +189,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "-28dbv" , DATA ) > 0) ))  ) ) 
                                         {
                                         __context__.SourceCodeLine = 377;
-                                        POWEROPTION = (ushort) ( 2 ) ; 
+                                        VALUE = (ushort) ( 2 ) ; 
                                         }
                                     
                                     else 
@@ -198,7 +198,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "-10dbv" , DATA ) > 0) ))  ) ) 
                                             {
                                             __context__.SourceCodeLine = 380;
-                                            POWEROPTION = (ushort) ( 3 ) ; 
+                                            VALUE = (ushort) ( 3 ) ; 
                                             }
                                         
                                         else 
@@ -207,7 +207,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "0dbv" , DATA ) > 0) ))  ) ) 
                                                 {
                                                 __context__.SourceCodeLine = 383;
-                                                POWEROPTION = (ushort) ( 4 ) ; 
+                                                VALUE = (ushort) ( 4 ) ; 
                                                 }
                                             
                                             else 
@@ -216,7 +216,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "0dbu" , DATA ) > 0) ))  ) ) 
                                                     {
                                                     __context__.SourceCodeLine = 386;
-                                                    POWEROPTION = (ushort) ( 5 ) ; 
+                                                    VALUE = (ushort) ( 5 ) ; 
                                                     }
                                                 
                                                 else 
@@ -225,7 +225,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "4dbu" , DATA ) > 0) ) ) && Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "24dbu" , DATA ) <= 0) ) ) ))  ) ) 
                                                         {
                                                         __context__.SourceCodeLine = 389;
-                                                        POWEROPTION = (ushort) ( 6 ) ; 
+                                                        VALUE = (ushort) ( 6 ) ; 
                                                         }
                                                     
                                                     else 
@@ -234,7 +234,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "12dbu" , DATA ) > 0) ))  ) ) 
                                                             {
                                                             __context__.SourceCodeLine = 392;
-                                                            POWEROPTION = (ushort) ( 7 ) ; 
+                                                            VALUE = (ushort) ( 7 ) ; 
                                                             }
                                                         
                                                         else 
@@ -243,7 +243,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "18dbu" , DATA ) > 0) ))  ) ) 
                                                                 {
                                                                 __context__.SourceCodeLine = 395;
-                                                                POWEROPTION = (ushort) ( 8 ) ; 
+                                                                VALUE = (ushort) ( 8 ) ; 
                                                                 }
                                                             
                                                             else 
@@ -252,7 +252,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "24dbu" , DATA ) > 0) ))  ) ) 
                                                                     {
                                                                     __context__.SourceCodeLine = 398;
-                                                                    POWEROPTION = (ushort) ( 9 ) ; 
+                                                                    VALUE = (ushort) ( 9 ) ; 
                                                                     }
                                                                 
                                                                 }
@@ -281,7 +281,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                     for ( I  = __FN_FORSTART_VAL__3; (__FN_FORSTEP_VAL__3 > 0)  ? ( (I  >= __FN_FORSTART_VAL__3) && (I  <= __FN_FOREND_VAL__3) ) : ( (I  <= __FN_FORSTART_VAL__3) && (I  >= __FN_FOREND_VAL__3) ) ; I  += (ushort)__FN_FORSTEP_VAL__3) 
                                         { 
                                         __context__.SourceCodeLine = 404;
-                                        INPUT_LEVEL_FB [ I ]  .Value = (ushort) ( POWEROPTION ) ; 
+                                        INPUT_LEVEL_FB [ I ]  .Value = (ushort) ( VALUE ) ; 
                                         __context__.SourceCodeLine = 402;
                                         } 
                                     
@@ -290,7 +290,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                 else 
                                     { 
                                     __context__.SourceCodeLine = 408;
-                                    INPUT_LEVEL_FB [ (int)( Functions.Atoi( DATA ) ) ]  .Value = (ushort) ( POWEROPTION ) ; 
+                                    INPUT_LEVEL_FB [ (int)( Functions.Atoi( DATA ) ) ]  .Value = (ushort) ( VALUE ) ; 
                                     } 
                                 
                                 } 
@@ -463,7 +463,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "phantom power: " , DATA ) > 0) ) ) && Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "set " , DATA ) <= 0) ) ) ))  ) ) 
                                         { 
                                         __context__.SourceCodeLine = 497;
-                                        POWEROPTION = (ushort) ( Functions.BoolToInt( (Functions.Find( "on" , DATA ) > 0) ) ) ; 
+                                        VALUE = (ushort) ( Functions.BoolToInt( (Functions.Find( "on" , DATA ) > 0) ) ) ; 
                                         __context__.SourceCodeLine = 499;
                                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "all " , DATA ) > 0) ))  ) ) 
                                             { 
@@ -474,9 +474,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                             for ( I  = __FN_FORSTART_VAL__7; (__FN_FORSTEP_VAL__7 > 0)  ? ( (I  >= __FN_FORSTART_VAL__7) && (I  <= __FN_FOREND_VAL__7) ) : ( (I  <= __FN_FORSTART_VAL__7) && (I  >= __FN_FOREND_VAL__7) ) ; I  += (ushort)__FN_FORSTEP_VAL__7) 
                                                 { 
                                                 __context__.SourceCodeLine = 503;
-                                                INPUT_PHPOW_ON_FB [ I ] .Value = (int) ( POWEROPTION ) ; 
+                                                INPUT_PHPOW_ON_FB [ I ] .Value = (int) ( VALUE ) ; 
                                                 __context__.SourceCodeLine = 504;
-                                                INPUT_PHPOW_OFF_FB [ I ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                INPUT_PHPOW_OFF_FB [ I ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                 __context__.SourceCodeLine = 501;
                                                 } 
                                             
@@ -485,9 +485,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                         else 
                                             { 
                                             __context__.SourceCodeLine = 509;
-                                            INPUT_PHPOW_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( POWEROPTION ) ; 
+                                            INPUT_PHPOW_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( VALUE ) ; 
                                             __context__.SourceCodeLine = 510;
-                                            INPUT_PHPOW_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                            INPUT_PHPOW_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                             } 
                                         
                                         } 
@@ -498,7 +498,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "invert:" , DATA ) > 0) ) ) && Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "set " , DATA ) <= 0) ) ) ))  ) ) 
                                             { 
                                             __context__.SourceCodeLine = 515;
-                                            POWEROPTION = (ushort) ( Functions.BoolToInt( (Functions.Find( "on" , DATA ) > 0) ) ) ; 
+                                            VALUE = (ushort) ( Functions.BoolToInt( (Functions.Find( "on" , DATA ) > 0) ) ) ; 
                                             __context__.SourceCodeLine = 516;
                                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "in" , DATA ) > 0) ) ) && Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "out" , DATA ) <= 0) ) ) ))  ) ) 
                                                 { 
@@ -512,9 +512,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                     for ( I  = __FN_FORSTART_VAL__8; (__FN_FORSTEP_VAL__8 > 0)  ? ( (I  >= __FN_FORSTART_VAL__8) && (I  <= __FN_FOREND_VAL__8) ) : ( (I  <= __FN_FORSTART_VAL__8) && (I  >= __FN_FOREND_VAL__8) ) ; I  += (ushort)__FN_FORSTEP_VAL__8) 
                                                         { 
                                                         __context__.SourceCodeLine = 522;
-                                                        INPUT_INVERT_ON_FB [ I ] .Value = (int) ( POWEROPTION ) ; 
+                                                        INPUT_INVERT_ON_FB [ I ] .Value = (int) ( VALUE ) ; 
                                                         __context__.SourceCodeLine = 523;
-                                                        INPUT_INVERT_OFF_FB [ I ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                        INPUT_INVERT_OFF_FB [ I ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                         __context__.SourceCodeLine = 520;
                                                         } 
                                                     
@@ -523,9 +523,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                 else 
                                                     { 
                                                     __context__.SourceCodeLine = 528;
-                                                    INPUT_INVERT_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( POWEROPTION ) ; 
+                                                    INPUT_INVERT_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( VALUE ) ; 
                                                     __context__.SourceCodeLine = 529;
-                                                    INPUT_INVERT_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                    INPUT_INVERT_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                     } 
                                                 
                                                 } 
@@ -545,9 +545,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                         for ( I  = __FN_FORSTART_VAL__9; (__FN_FORSTEP_VAL__9 > 0)  ? ( (I  >= __FN_FORSTART_VAL__9) && (I  <= __FN_FOREND_VAL__9) ) : ( (I  <= __FN_FORSTART_VAL__9) && (I  >= __FN_FOREND_VAL__9) ) ; I  += (ushort)__FN_FORSTEP_VAL__9) 
                                                             { 
                                                             __context__.SourceCodeLine = 540;
-                                                            OUTPUT_INVERT_ON_FB [ I ] .Value = (int) ( POWEROPTION ) ; 
+                                                            OUTPUT_INVERT_ON_FB [ I ] .Value = (int) ( VALUE ) ; 
                                                             __context__.SourceCodeLine = 541;
-                                                            OUTPUT_INVERT_OFF_FB [ I ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                            OUTPUT_INVERT_OFF_FB [ I ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                             __context__.SourceCodeLine = 538;
                                                             } 
                                                         
@@ -556,9 +556,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                     else 
                                                         { 
                                                         __context__.SourceCodeLine = 546;
-                                                        OUTPUT_INVERT_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( POWEROPTION ) ; 
+                                                        OUTPUT_INVERT_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( VALUE ) ; 
                                                         __context__.SourceCodeLine = 547;
-                                                        OUTPUT_INVERT_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                        OUTPUT_INVERT_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                         } 
                                                     
                                                     } 
@@ -573,7 +573,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "mute:" , DATA ) > 0) ) ) && Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "set " , DATA ) <= 0) ) ) ))  ) ) 
                                                 { 
                                                 __context__.SourceCodeLine = 555;
-                                                POWEROPTION = (ushort) ( Functions.BoolToInt( (Functions.Find( "on" , DATA ) > 0) ) ) ; 
+                                                VALUE = (ushort) ( Functions.BoolToInt( (Functions.Find( "on" , DATA ) > 0) ) ) ; 
                                                 __context__.SourceCodeLine = 556;
                                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "in" , DATA ) > 0) ) ) && Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "auto mixer" , DATA ) <= 0) ) ) ))  ) ) 
                                                     { 
@@ -587,9 +587,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                         for ( I  = __FN_FORSTART_VAL__10; (__FN_FORSTEP_VAL__10 > 0)  ? ( (I  >= __FN_FORSTART_VAL__10) && (I  <= __FN_FOREND_VAL__10) ) : ( (I  <= __FN_FORSTART_VAL__10) && (I  >= __FN_FOREND_VAL__10) ) ; I  += (ushort)__FN_FORSTEP_VAL__10) 
                                                             { 
                                                             __context__.SourceCodeLine = 562;
-                                                            INPUT_MUTE_ON_FB [ I ] .Value = (int) ( POWEROPTION ) ; 
+                                                            INPUT_MUTE_ON_FB [ I ] .Value = (int) ( VALUE ) ; 
                                                             __context__.SourceCodeLine = 563;
-                                                            INPUT_MUTE_OFF_FB [ I ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                            INPUT_MUTE_OFF_FB [ I ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                             __context__.SourceCodeLine = 560;
                                                             } 
                                                         
@@ -601,9 +601,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "group a" , DATA ) > 0) ))  ) ) 
                                                             { 
                                                             __context__.SourceCodeLine = 569;
-                                                            INPUT_MUTE_ON_FB [ 9] .Value = (int) ( POWEROPTION ) ; 
+                                                            INPUT_MUTE_ON_FB [ 9] .Value = (int) ( VALUE ) ; 
                                                             __context__.SourceCodeLine = 570;
-                                                            INPUT_MUTE_OFF_FB [ 9] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                            INPUT_MUTE_OFF_FB [ 9] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                             } 
                                                         
                                                         else 
@@ -612,17 +612,17 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "group b" , DATA ) > 0) ))  ) ) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 573;
-                                                                INPUT_MUTE_ON_FB [ 10] .Value = (int) ( POWEROPTION ) ; 
+                                                                INPUT_MUTE_ON_FB [ 10] .Value = (int) ( VALUE ) ; 
                                                                 __context__.SourceCodeLine = 574;
-                                                                INPUT_MUTE_OFF_FB [ 10] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                                INPUT_MUTE_OFF_FB [ 10] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                                 } 
                                                             
                                                             else 
                                                                 { 
                                                                 __context__.SourceCodeLine = 577;
-                                                                INPUT_MUTE_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( POWEROPTION ) ; 
+                                                                INPUT_MUTE_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( VALUE ) ; 
                                                                 __context__.SourceCodeLine = 578;
-                                                                INPUT_MUTE_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                                INPUT_MUTE_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                                 } 
                                                             
                                                             }
@@ -646,9 +646,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                             for ( I  = __FN_FORSTART_VAL__11; (__FN_FORSTEP_VAL__11 > 0)  ? ( (I  >= __FN_FORSTART_VAL__11) && (I  <= __FN_FOREND_VAL__11) ) : ( (I  <= __FN_FORSTART_VAL__11) && (I  >= __FN_FOREND_VAL__11) ) ; I  += (ushort)__FN_FORSTEP_VAL__11) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 589;
-                                                                OUTPUT_MUTE_ON_FB [ I ] .Value = (int) ( POWEROPTION ) ; 
+                                                                OUTPUT_MUTE_ON_FB [ I ] .Value = (int) ( VALUE ) ; 
                                                                 __context__.SourceCodeLine = 590;
-                                                                OUTPUT_MUTE_OFF_FB [ I ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                                OUTPUT_MUTE_OFF_FB [ I ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                                 __context__.SourceCodeLine = 587;
                                                                 } 
                                                             
@@ -660,9 +660,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "group a" , DATA ) > 0) ))  ) ) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 596;
-                                                                OUTPUT_MUTE_ON_FB [ 9] .Value = (int) ( POWEROPTION ) ; 
+                                                                OUTPUT_MUTE_ON_FB [ 9] .Value = (int) ( VALUE ) ; 
                                                                 __context__.SourceCodeLine = 597;
-                                                                OUTPUT_MUTE_OFF_FB [ 9] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                                OUTPUT_MUTE_OFF_FB [ 9] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                                 } 
                                                             
                                                             else 
@@ -671,17 +671,17 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "group b" , DATA ) > 0) ))  ) ) 
                                                                     { 
                                                                     __context__.SourceCodeLine = 600;
-                                                                    OUTPUT_MUTE_ON_FB [ 10] .Value = (int) ( POWEROPTION ) ; 
+                                                                    OUTPUT_MUTE_ON_FB [ 10] .Value = (int) ( VALUE ) ; 
                                                                     __context__.SourceCodeLine = 601;
-                                                                    OUTPUT_MUTE_OFF_FB [ 10] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                                    OUTPUT_MUTE_OFF_FB [ 10] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                                     } 
                                                                 
                                                                 else 
                                                                     { 
                                                                     __context__.SourceCodeLine = 604;
-                                                                    OUTPUT_MUTE_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( POWEROPTION ) ; 
+                                                                    OUTPUT_MUTE_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( VALUE ) ; 
                                                                     __context__.SourceCodeLine = 605;
-                                                                    OUTPUT_MUTE_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                                    OUTPUT_MUTE_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                                     } 
                                                                 
                                                                 }
@@ -705,9 +705,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                                 for ( I  = __FN_FORSTART_VAL__12; (__FN_FORSTEP_VAL__12 > 0)  ? ( (I  >= __FN_FORSTART_VAL__12) && (I  <= __FN_FOREND_VAL__12) ) : ( (I  <= __FN_FORSTART_VAL__12) && (I  >= __FN_FOREND_VAL__12) ) ; I  += (ushort)__FN_FORSTEP_VAL__12) 
                                                                     { 
                                                                     __context__.SourceCodeLine = 616;
-                                                                    AM_INPUT_MUTE_ON_FB [ I ] .Value = (int) ( POWEROPTION ) ; 
+                                                                    AM_INPUT_MUTE_ON_FB [ I ] .Value = (int) ( VALUE ) ; 
                                                                     __context__.SourceCodeLine = 617;
-                                                                    AM_INPUT_MUTE_OFF_FB [ I ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                                    AM_INPUT_MUTE_OFF_FB [ I ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                                     __context__.SourceCodeLine = 614;
                                                                     } 
                                                                 
@@ -716,9 +716,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                             else 
                                                                 { 
                                                                 __context__.SourceCodeLine = 621;
-                                                                AM_INPUT_MUTE_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( POWEROPTION ) ; 
+                                                                AM_INPUT_MUTE_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( VALUE ) ; 
                                                                 __context__.SourceCodeLine = 622;
-                                                                AM_INPUT_MUTE_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                                AM_INPUT_MUTE_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                                 } 
                                                             
                                                             }
@@ -740,7 +740,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "18dbu" , DATA ) > 0) ) ) || Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "20dbu" , DATA ) > 0) ) ) ))  ) ) 
                                                         {
                                                         __context__.SourceCodeLine = 635;
-                                                        POWEROPTION = (ushort) ( 1 ) ; 
+                                                        VALUE = (ushort) ( 1 ) ; 
                                                         }
                                                     
                                                     else 
@@ -749,7 +749,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "4dbu" , DATA ) > 0) ))  ) ) 
                                                             {
                                                             __context__.SourceCodeLine = 638;
-                                                            POWEROPTION = (ushort) ( 2 ) ; 
+                                                            VALUE = (ushort) ( 2 ) ; 
                                                             }
                                                         
                                                         else 
@@ -758,7 +758,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "0dbu" , DATA ) > 0) ) ) && Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "20dbu" , DATA ) <= 0) ) ) ))  ) ) 
                                                                 {
                                                                 __context__.SourceCodeLine = 641;
-                                                                POWEROPTION = (ushort) ( 3 ) ; 
+                                                                VALUE = (ushort) ( 3 ) ; 
                                                                 }
                                                             
                                                             else 
@@ -767,7 +767,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "-10dbv" , DATA ) > 0) ))  ) ) 
                                                                     {
                                                                     __context__.SourceCodeLine = 644;
-                                                                    POWEROPTION = (ushort) ( 4 ) ; 
+                                                                    VALUE = (ushort) ( 4 ) ; 
                                                                     }
                                                                 
                                                                 }
@@ -786,7 +786,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                         for ( I  = __FN_FORSTART_VAL__13; (__FN_FORSTEP_VAL__13 > 0)  ? ( (I  >= __FN_FORSTART_VAL__13) && (I  <= __FN_FOREND_VAL__13) ) : ( (I  <= __FN_FORSTART_VAL__13) && (I  >= __FN_FOREND_VAL__13) ) ; I  += (ushort)__FN_FORSTEP_VAL__13) 
                                                             { 
                                                             __context__.SourceCodeLine = 650;
-                                                            OUTPUT_LEVEL_FB [ I ]  .Value = (ushort) ( POWEROPTION ) ; 
+                                                            OUTPUT_LEVEL_FB [ I ]  .Value = (ushort) ( VALUE ) ; 
                                                             __context__.SourceCodeLine = 648;
                                                             } 
                                                         
@@ -795,7 +795,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                     else 
                                                         { 
                                                         __context__.SourceCodeLine = 654;
-                                                        OUTPUT_LEVEL_FB [ (int)( Functions.Atoi( DATA ) ) ]  .Value = (ushort) ( POWEROPTION ) ; 
+                                                        OUTPUT_LEVEL_FB [ (int)( Functions.Atoi( DATA ) ) ]  .Value = (ushort) ( VALUE ) ; 
                                                         } 
                                                     
                                                     } 
@@ -806,7 +806,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "auto mixer" , DATA ) > 0) ) ) && Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "auto:" , DATA ) > 0) ) ) && Functions.TestForTrue ( Functions.BoolToInt( (Functions.Find( "set " , DATA ) <= 0) ) ) ))  ) ) 
                                                         { 
                                                         __context__.SourceCodeLine = 659;
-                                                        POWEROPTION = (ushort) ( Functions.BoolToInt( (Functions.Find( "on" , DATA ) > 0) ) ) ; 
+                                                        VALUE = (ushort) ( Functions.BoolToInt( (Functions.Find( "on" , DATA ) > 0) ) ) ; 
                                                         __context__.SourceCodeLine = 660;
                                                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "all " , DATA ) > 0) ))  ) ) 
                                                             { 
@@ -817,9 +817,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                             for ( I  = __FN_FORSTART_VAL__14; (__FN_FORSTEP_VAL__14 > 0)  ? ( (I  >= __FN_FORSTART_VAL__14) && (I  <= __FN_FOREND_VAL__14) ) : ( (I  <= __FN_FORSTART_VAL__14) && (I  >= __FN_FOREND_VAL__14) ) ; I  += (ushort)__FN_FORSTEP_VAL__14) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 665;
-                                                                AM_INPUT_AUTO_ON_FB [ I ] .Value = (int) ( POWEROPTION ) ; 
+                                                                AM_INPUT_AUTO_ON_FB [ I ] .Value = (int) ( VALUE ) ; 
                                                                 __context__.SourceCodeLine = 666;
-                                                                AM_INPUT_AUTO_OFF_FB [ I ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                                AM_INPUT_AUTO_OFF_FB [ I ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                                 __context__.SourceCodeLine = 663;
                                                                 } 
                                                             
@@ -828,9 +828,9 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                         else 
                                                             { 
                                                             __context__.SourceCodeLine = 670;
-                                                            AM_INPUT_AUTO_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( POWEROPTION ) ; 
+                                                            AM_INPUT_AUTO_ON_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( VALUE ) ; 
                                                             __context__.SourceCodeLine = 671;
-                                                            AM_INPUT_AUTO_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( POWEROPTION ) ) ; 
+                                                            AM_INPUT_AUTO_OFF_FB [ (int)( Functions.Atoi( DATA ) ) ] .Value = (int) ( Functions.Not( VALUE ) ) ; 
                                                             } 
                                                         
                                                         } 
@@ -843,7 +843,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                             __context__.SourceCodeLine = 676;
                                                             TEMP = (ushort) ( Functions.Find( "priority:" , DATA ) ) ; 
                                                             __context__.SourceCodeLine = 677;
-                                                            POWEROPTION = (ushort) ( Functions.Atoi( Functions.Right( DATA, (int)( Functions.Length( DATA ) - TEMP ) ) ) ) ; 
+                                                            VALUE = (ushort) ( Functions.Atoi( Functions.Right( DATA, (int)( Functions.Length( DATA ) - TEMP ) ) ) ) ; 
                                                             __context__.SourceCodeLine = 678;
                                                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "all" , DATA ) > 0) ))  ) ) 
                                                                 { 
@@ -854,7 +854,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                                 for ( I  = __FN_FORSTART_VAL__15; (__FN_FORSTEP_VAL__15 > 0)  ? ( (I  >= __FN_FORSTART_VAL__15) && (I  <= __FN_FOREND_VAL__15) ) : ( (I  <= __FN_FORSTART_VAL__15) && (I  >= __FN_FOREND_VAL__15) ) ; I  += (ushort)__FN_FORSTEP_VAL__15) 
                                                                     { 
                                                                     __context__.SourceCodeLine = 682;
-                                                                    AM_INPUT_PRIORITY_FB [ I ]  .Value = (ushort) ( POWEROPTION ) ; 
+                                                                    AM_INPUT_PRIORITY_FB [ I ]  .Value = (ushort) ( VALUE ) ; 
                                                                     __context__.SourceCodeLine = 680;
                                                                     } 
                                                                 
@@ -863,7 +863,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                             else 
                                                                 { 
                                                                 __context__.SourceCodeLine = 687;
-                                                                AM_INPUT_PRIORITY_FB [ (int)( Functions.Atoi( DATA ) ) ]  .Value = (ushort) ( POWEROPTION ) ; 
+                                                                AM_INPUT_PRIORITY_FB [ (int)( Functions.Atoi( DATA ) ) ]  .Value = (ushort) ( VALUE ) ; 
                                                                 } 
                                                             
                                                             } 
@@ -879,7 +879,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( " am" , DATA ) > 0) ))  ) ) 
                                                                     {
                                                                     __context__.SourceCodeLine = 696;
-                                                                    SIGNALLEVEL = (ushort) ( 9 ) ; 
+                                                                    INPUT_ID = (ushort) ( 9 ) ; 
                                                                     }
                                                                 
                                                                 else 
@@ -888,7 +888,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( " afc" , DATA ) > 0) ))  ) ) 
                                                                         {
                                                                         __context__.SourceCodeLine = 700;
-                                                                        SIGNALLEVEL = (ushort) ( 10 ) ; 
+                                                                        INPUT_ID = (ushort) ( 10 ) ; 
                                                                         }
                                                                     
                                                                     else 
@@ -897,7 +897,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( " aec" , DATA ) > 0) ))  ) ) 
                                                                             {
                                                                             __context__.SourceCodeLine = 704;
-                                                                            SIGNALLEVEL = (ushort) ( 11 ) ; 
+                                                                            INPUT_ID = (ushort) ( 11 ) ; 
                                                                             }
                                                                         
                                                                         else 
@@ -906,13 +906,13 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( " ans" , DATA ) > 0) ))  ) ) 
                                                                                 {
                                                                                 __context__.SourceCodeLine = 708;
-                                                                                SIGNALLEVEL = (ushort) ( 12 ) ; 
+                                                                                INPUT_ID = (ushort) ( 12 ) ; 
                                                                                 }
                                                                             
                                                                             else 
                                                                                 {
                                                                                 __context__.SourceCodeLine = 712;
-                                                                                SIGNALLEVEL = (ushort) ( Functions.Atoi( Functions.Right( DATA, (int)( Functions.Length( DATA ) - TEMP ) ) ) ) ; 
+                                                                                INPUT_ID = (ushort) ( Functions.Atoi( Functions.Right( DATA, (int)( Functions.Length( DATA ) - TEMP ) ) ) ) ; 
                                                                                 }
                                                                             
                                                                             }
@@ -925,13 +925,13 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.Find( "remove" , DATA ) > 0) ))  ) ) 
                                                                     {
                                                                     __context__.SourceCodeLine = 716;
-                                                                    POWEROPTION = (ushort) ( 0 ) ; 
+                                                                    VALUE = (ushort) ( 0 ) ; 
                                                                     }
                                                                 
                                                                 else 
                                                                     {
                                                                     __context__.SourceCodeLine = 719;
-                                                                    POWEROPTION = (ushort) ( 1 ) ; 
+                                                                    VALUE = (ushort) ( 1 ) ; 
                                                                     }
                                                                 
                                                                 __context__.SourceCodeLine = 721;
@@ -948,7 +948,7 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
                                                                     }
                                                                 
                                                                 __context__.SourceCodeLine = 728;
-                                                                SETOUTPUTFROMINPUT (  __context__ , (ushort)( OUT ), (ushort)( SIGNALLEVEL ), (ushort)( POWEROPTION )) ; 
+                                                                SETOUTPUTFROMINPUT (  __context__ , (ushort)( OUT ), (ushort)( INPUT_ID ), (ushort)( VALUE )) ; 
                                                                 } 
                                                             
                                                             }
