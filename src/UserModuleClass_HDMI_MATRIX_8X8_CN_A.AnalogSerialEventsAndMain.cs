@@ -14,17 +14,17 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
 		    {
 		        SplusExecutionContext __context__ = SplusThreadStartCode(e);
 		        
-		        CrestronString Command__1 = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
+		        CrestronString TEMP_COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
                 
                 __context__.SourceCodeLine = 1184;
                 if (Functions.TestForTrue  ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt ( ALL_OUTPUT_REMOVE_INPUT.UshortValue >= 1 ) ) && Functions.TestForTrue ( Functions.BoolToInt ( ALL_OUTPUT_REMOVE_INPUT.UshortValue <= 12 ) ) ) ))
                 {
                     __context__.SourceCodeLine = 1184;
-                    Command__1.UpdateValue ( "set output 0 remove from " + Functions.ItoA (  (int) ( ALL_OUTPUT_REMOVE_INPUT.UshortValue ) )) ;
+                    TEMP_COMMAND.UpdateValue ( "set output 0 remove from " + Functions.ItoA (  (int) ( ALL_OUTPUT_REMOVE_INPUT.UshortValue ) )) ;
                 }
                     
                 __context__.SourceCodeLine = 1185;
-                SENDCMD ( __context__, Command__1 ) ;
+                SENDCMD ( __context__, TEMP_COMMAND ) ;
             }
             catch(Exception __e__)
             {
@@ -44,17 +44,17 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
 		    {
 		        SplusExecutionContext __context__ = SplusThreadStartCode(e);
 		        
-		        CrestronString Command__1 = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
+		        CrestronString TEMP_COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
                 
                 __context__.SourceCodeLine = 1191;
                 if (Functions.TestForTrue  ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt ( INPUT_LEVEL[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue > 0 ) ) && Functions.TestForTrue ( Functions.BoolToInt ( INPUT_LEVEL[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue < 10 ) ) ) )) 
                 { 
                     __context__.SourceCodeLine = 1193;
-                    Command__1.UpdateValue ( "set input " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " level " + Functions.ItoA (  (int) ( INPUT_LEVEL[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue ) )) ;
+                    TEMP_COMMAND.UpdateValue ( "set input " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " level " + Functions.ItoA (  (int) ( INPUT_LEVEL[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue ) )) ;
                 }
                     
                 __context__.SourceCodeLine = 1195;
-                SENDCMD ( __context__, Command__1 ) ;
+                SENDCMD ( __context__, TEMP_COMMAND ) ;
             }
             catch(Exception __e__)
             {
@@ -74,13 +74,13 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
 		    {
 		        SplusExecutionContext __context__ = SplusThreadStartCode(e);
 		        
-		        CrestronString Command__1 = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
+		        CrestronString TEMP_COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
                 
                 __context__.SourceCodeLine = 1203;
-                Command__1.UpdateValue ( "set input " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " gain " + GETGAINSTRING( __context__, INPUT_GAIN[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue )) ;
+                TEMP_COMMAND.UpdateValue ( "set input " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " gain " + GETGAINSTRING( __context__, INPUT_GAIN[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue )) ;
                     
                 __context__.SourceCodeLine = 1204;
-                SENDCMD ( __context__, Command__1 ) ;
+                SENDCMD ( __context__, TEMP_COMMAND ) ;
             }
             catch(Exception __e__)
             {
@@ -100,17 +100,17 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
 		    {
 		        SplusExecutionContext __context__ = SplusThreadStartCode(e);
 		        
-		        CrestronString Command__1 = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
+		        CrestronString TEMP_COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
                 
                 __context__.SourceCodeLine = 1210;
                 if (Functions.TestForTrue  ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt ( OUTPUT_LEVEL[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue >= 1 ) ) && Functions.TestForTrue ( Functions.BoolToInt ( OUTPUT_LEVEL[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue <= 4 ) ) ) )) 
                 { 
                     __context__.SourceCodeLine = 1212;
-                    Command__1.UpdateValue ( "set output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " level " + Functions.ItoA (  (int) ( OUTPUT_LEVEL[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue ) )) ;
+                    TEMP_COMMAND.UpdateValue ( "set output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " level " + Functions.ItoA (  (int) ( OUTPUT_LEVEL[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue ) )) ;
                 }
                     
                 __context__.SourceCodeLine = 1214;
-                SENDCMD ( __context__, Command__1 ) ;
+                SENDCMD ( __context__, TEMP_COMMAND ) ;
             }
             catch(Exception __e__)
             {
@@ -130,13 +130,13 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
 		    {
 		        SplusExecutionContext __context__ = SplusThreadStartCode(e);
 		        
-		        CrestronString Command__1 = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
+		        CrestronString TEMP_COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
                 
                 __context__.SourceCodeLine = 1220;
-                Command__1.UpdateValue ( "set output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " gain " + GETGAINSTRING( __context__, OUTPUT_GAIN[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue )) ;
+                TEMP_COMMAND.UpdateValue ( "set output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " gain " + GETGAINSTRING( __context__, OUTPUT_GAIN[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue )) ;
                     
                 __context__.SourceCodeLine = 1222;
-                SENDCMD ( __context__, Command__1 ) ;
+                SENDCMD ( __context__, TEMP_COMMAND ) ;
             }
             catch(Exception __e__)
             {
@@ -156,13 +156,13 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
 		    {
 		        SplusExecutionContext __context__ = SplusThreadStartCode(e);
 		        
-		        CrestronString Command__1 = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
+		        CrestronString TEMP_COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
                 
                 __context__.SourceCodeLine = 1229;
-                Command__1.UpdateValue ( "set am input " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " gain " + GETGAINSTRING( __context__, AM_INPUT_GAIN[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue )) ;
+                TEMP_COMMAND.UpdateValue ( "set am input " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " gain " + GETGAINSTRING( __context__, AM_INPUT_GAIN[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue )) ;
                     
                 __context__.SourceCodeLine = 1230;
-                SENDCMD ( __context__, Command__1 ) ;
+                SENDCMD ( __context__, TEMP_COMMAND ) ;
             }
             catch(Exception __e__)
             {
@@ -182,17 +182,17 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
 		    {
 		        SplusExecutionContext __context__ = SplusThreadStartCode(e);
 		        
-		        CrestronString Command__1 = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
+		        CrestronString TEMP_COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
                 
                 __context__.SourceCodeLine = 1237;
                 if (Functions.TestForTrue  ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt ( AM_INPUT_PRIORITY[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue >= 0 ) ) && Functions.TestForTrue ( Functions.BoolToInt ( AM_INPUT_PRIORITY[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue <= 10 ) ) ) )) 
                 { 
                     __context__.SourceCodeLine = 1239;
-                    Command__1.UpdateValue ( "set am input " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " priority " + Functions.ItoA (  (int) ( AM_INPUT_PRIORITY[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue ) )) ;
+                    TEMP_COMMAND.UpdateValue ( "set am input " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " priority " + Functions.ItoA (  (int) ( AM_INPUT_PRIORITY[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue ) )) ;
                 }
                     
                 __context__.SourceCodeLine = 1241;
-                SENDCMD ( __context__, Command__1 ) ;
+                SENDCMD ( __context__, TEMP_COMMAND ) ;
             }
             catch(Exception __e__)
             {
@@ -212,22 +212,22 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
 		    {
 		        SplusExecutionContext __context__ = SplusThreadStartCode(e);
 		        
-		        CrestronString Command__1 = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
+		        CrestronString TEMP_COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
                 
                 __context__.SourceCodeLine = 1248;
                 if (Functions.TestForTrue  ( ( Functions.BoolToInt (OUTPUT_FROM_INPUT_LEVEL [ Functions.GetLastModifiedArrayIndex( e ) ].Value != 1 ) )  )) 
                 { 
                     __context__.SourceCodeLine = 1250;
-                    Command__1.UpdateValue ( "set output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " from input " + Functions.ItoA (  (int) ( OUTPUT_FROM_INPUT[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue ) ) + " level " + Functions.ItoA (  (int) ( OUTPUT_FROM_INPUT_LEVEL [ Functions.GetLastModifiedArrayIndex( e ) ].Value ) )) ;
+                    TEMP_COMMAND.UpdateValue ( "set output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " from input " + Functions.ItoA (  (int) ( OUTPUT_FROM_INPUT[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue ) ) + " level " + Functions.ItoA (  (int) ( OUTPUT_FROM_INPUT_LEVEL [ Functions.GetLastModifiedArrayIndex( e ) ].Value ) )) ;
                 }
                 else 
                 { 
                     __context__.SourceCodeLine = 1253;
-                    Command__1.UpdateValue ( "set output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " from input " + Functions.ItoA (  (int) ( OUTPUT_FROM_INPUT[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue ) )) ;
+                    TEMP_COMMAND.UpdateValue ( "set output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " from input " + Functions.ItoA (  (int) ( OUTPUT_FROM_INPUT[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue ) )) ;
                 }
                     
                 __context__.SourceCodeLine = 1255;
-                SENDCMD ( __context__, Command__1 ) ;
+                SENDCMD ( __context__, TEMP_COMMAND ) ;
             }
             catch(Exception __e__)
             {
@@ -247,17 +247,17 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
 		    {
 		        SplusExecutionContext __context__ = SplusThreadStartCode(e);
 		        
-		        CrestronString Command__1 = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
+		        CrestronString TEMP_COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
                 
                 __context__.SourceCodeLine = 1262;
                 if (Functions.TestForTrue  ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt ( OUTPUT_REMOVE_INPUT[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue >= 1 ) ) && Functions.TestForTrue ( Functions.BoolToInt ( OUTPUT_REMOVE_INPUT[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue <= 12 ) ) ) )) 
                 { 
                     __context__.SourceCodeLine = 1264;
-                    Command__1.UpdateValue ( "set output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " remove from " + Functions.ItoA (  (int) ( OUTPUT_REMOVE_INPUT[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue ) )) ;
+                    TEMP_COMMAND.UpdateValue ( "set output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " remove from " + Functions.ItoA (  (int) ( OUTPUT_REMOVE_INPUT[ Functions.GetLastModifiedArrayIndex( e ) ].UshortValue ) )) ;
                 }
                     
                 __context__.SourceCodeLine = 1266;
-                SENDCMD ( __context__, Command__1 ) ;
+                SENDCMD ( __context__, TEMP_COMMAND ) ;
             }
             catch(Exception __e__)
             {
@@ -277,13 +277,13 @@ namespace UserModule_HDMI_MATRIX_8X8_CN_A
 		    {
 		        SplusExecutionContext __context__ = SplusThreadStartCode(e);
 		        
-		        CrestronString Command__1 = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
+		        CrestronString TEMP_COMMAND = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
                 
                 __context__.SourceCodeLine = 1272;
-                Command__1.UpdateValue ( "set preset " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " name " + (CrestronString) PRESET_NAME[ Functions.GetLastModifiedArrayIndex( e ) ] ) ;
+                TEMP_COMMAND.UpdateValue ( "set preset " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( e ) ) ) + " name " + (CrestronString) PRESET_NAME[ Functions.GetLastModifiedArrayIndex( e ) ] ) ;
                         
                 __context__.SourceCodeLine = 1273;
-                SENDCMD ( __context__, Command__1 ) ;
+                SENDCMD ( __context__, TEMP_COMMAND ) ;
             }
             catch(Exception __e__)
             {
